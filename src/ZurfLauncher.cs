@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class ZurfLauncher : MonoBehaviour {
+	public AudioSource audioSource;
+	public GameObject prefab;
+	public int mask;
 
 	public void Update () {
 		if (Input.GetMouseButtonDown(0))
